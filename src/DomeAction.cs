@@ -1,0 +1,15 @@
+namespace LanreTra
+{
+    public enum DomeAction
+    {
+        NoAction,
+
+        OpenRequested,
+        OpeningFirstShutter,
+        OpeningSecondShutter,
+
+        CloseRequested,
+        ClosingFirstShutter,
+        ClosingSecondShutter,
+    }
+}
