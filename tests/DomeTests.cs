@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Net.Sockets;
+using LanreTra.ASCOM;
 using Xunit;
 
 namespace LanreTra.Tests
@@ -144,6 +145,23 @@ namespace LanreTra.Tests
                 Assert.Equal("partlyopen,closed,stopped,stopped", send("?"));
                 dome.Disconnect();
             }
+        }
+
+        [Fact]
+        public void DriverConnectsToThePortInTheConfig()
+        {
+            var driver = new DomeDriverThread();
+            using (var standIn = new StandInDome()) {
+                new AlroTecConfig { ComPort = standIn.Port }.WriteConfig();
+                driver.Connect();
+                Assert.True(driver.IsConnected);
+                driver.Disconnect();
+                Assert.False(driver.IsConnected);
+            }
+
+            new AlroTecConfig { ComPort = "/dev/ttyNoSuchPort" }.WriteConfig();
+            Assert.ThrowsAny<Exception>(() => driver.Connect());
+            Assert.False(driver.IsConnected);
         }
     }
 }

@@ -6,6 +6,7 @@ namespace LanreTra.ASCOM
     {
         private object _locker = new object();
         private bool _isConnected = false;
+        private Dome _dome = new Dome();
 
         public DomeDriverThread()
         {
@@ -40,6 +41,14 @@ namespace LanreTra.ASCOM
             {
                 return;
             }
+
+            AlroTecConfig config = new AlroTecConfig();
+            config.ReadConfig();
+            lock (_locker)
+            {
+                _dome.Connect(config.ComPort);
+                _isConnected = true;
+            }
         }
 
         public void Disconnect()
@@ -48,10 +57,28 @@ namespace LanreTra.ASCOM
             {
                 return;
             }
+
+            lock (_locker)
+            {
+                _dome.Disconnect();
+                _isConnected = false;
+            }
         }
 
         private void MainLoop()
         {
+            while (true)
+            {
+                lock (_locker)
+                {
+                    if (_isConnected)
+                    {
+                        _dome.Communicate();
+                    }
+                }
+
+                Thread.Sleep(100);
+            }
         }
     }
 }
