@@ -9,6 +9,8 @@ namespace LanreTra
         public LogForm()
         {
             InitializeComponent();
+            // made here, on the UI thread, so that InvokeRequired is right for a trace before the first Show.
+            CreateHandle();
             Trace.Listeners.Add(new LogTraceListener(this));
         }
 

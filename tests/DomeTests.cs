@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Net.Sockets;
+using System.Threading;
 using LanreTra.ASCOM;
 using Xunit;
 
@@ -148,7 +149,7 @@ namespace LanreTra.Tests
         }
 
         [Fact]
-        public void DriverConnectsToThePortInTheConfig()
+        public void DriverConnectsToThePortInTheConfigAndDropsALostDome()
         {
             var driver = new DomeDriverThread();
             using (var standIn = new StandInDome()) {
@@ -157,7 +158,12 @@ namespace LanreTra.Tests
                 Assert.True(driver.IsConnected);
                 driver.Disconnect();
                 Assert.False(driver.IsConnected);
+                driver.Connect();
             }
+
+            // the stand-in has ended while connected, as an unplugged dome would
+            Thread.Sleep(500);
+            Assert.False(driver.IsConnected);
 
             new AlroTecConfig { ComPort = "/dev/ttyNoSuchPort" }.WriteConfig();
             Assert.ThrowsAny<Exception>(() => driver.Connect());

@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,9 +11,14 @@ namespace LanreTra.Tests
     public class FormTests
     {
         [Fact]
-        public void ConfigRoundTripsPortAndSkipsLinesWithoutOneEquals()
+        public void ConfigDefaultsWithoutFileRoundTripsPortAndSkipsLinesWithoutOneEquals()
         {
             var config = new AlroTecConfig { ComPort = "/dev/ttyUSB3" };
+            File.Delete(config.ConfigPath);
+            config.ReadConfig();
+            Assert.Equal("COM1", config.ComPort);
+
+            config.ComPort = "/dev/ttyUSB3";
             config.WriteConfig();
             File.AppendAllText(config.ConfigPath, "ComPort\nComPort=/dev/a=b\n");
 
@@ -40,11 +46,20 @@ namespace LanreTra.Tests
         public void LogsShowLineTracedBeforeFirstShown()
         {
             var logForm = new LogForm();
+            var textBoxLog = logForm.Controls.Find("textBoxLog", true)[0];
             Trace.WriteLine("dome session failed");
+            Thread changedOn = null;
+            textBoxLog.TextChanged += (sender, e) => changedOn = Thread.CurrentThread;
+            var worker = new Thread(() => Trace.WriteLine("serial port lost"));
+            worker.Start();
+            worker.Join();
 
             logForm.Show();
+            Application.DoEvents();
 
-            Assert.Contains("dome session failed", logForm.Controls.Find("textBoxLog", true)[0].Text);
+            Assert.Same(Thread.CurrentThread, changedOn);
+            Assert.Contains("dome session failed", textBoxLog.Text);
+            Assert.Contains("serial port lost", textBoxLog.Text);
             logForm.Dispose();
         }
     }

@@ -1,3 +1,4 @@
+using System;
 using System.Threading;
 
 namespace LanreTra.ASCOM
@@ -73,7 +74,22 @@ namespace LanreTra.ASCOM
                 {
                     if (_isConnected)
                     {
-                        _dome.Communicate();
+                        try
+                        {
+                            _dome.Communicate();
+                        }
+                        catch (Exception)
+                        {
+                            // the dome was lost, e.g. unplugged: report it as disconnected.
+                            _isConnected = false;
+                            try
+                            {
+                                _dome.Disconnect();
+                            }
+                            catch (Exception)
+                            {
+                            }
+                        }
                     }
                 }
 

@@ -13,6 +13,7 @@ namespace LanreTra
         internal void ReadConfig()
         {
             ComPort = "COM1";
+            if (!File.Exists(ConfigPath)) { return; }
             string[] lines = File.ReadAllLines(ConfigPath);
             foreach (string l in lines) {
                 string[] kv = l.Split('=');
