@@ -34,8 +34,7 @@ namespace LanreTra
         internal string ConfigPath {
             get {
                 string documentsPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-                string configPath = Path.Combine(documentsPath, "LanreTra.cfg");
-                return configPath;
+                return Path.Combine(documentsPath, "LanreTra.cfg");
             }
         }
     }
